@@ -210,7 +210,7 @@ namespace ZF_Barcode2020
                             // The label is cleared before any values are read, so keys that are
                             // missing from the file keep their cleared values rather than the
                             // values of the previous label.
-                            this.LMM.LabelCurrent = Data.DataLayer.ClearLabel(this.LMM.LabelCurrent);
+                            this.LMM.LabelCurrent = DataLayer.ClearLabel(this.LMM.LabelCurrent);
                             while ((readLabelName = file.ReadLine()) != null)
                             {
                                 // These replacements remove layout suffixes from each line, so
@@ -573,7 +573,7 @@ namespace ZF_Barcode2020
             this.MVM.Label_Selected_FullText = Resources.LabelName32;
             if (newLabel)
             {
-                this.LMM.LabelCurrent = Data.DataLayer.ClearLabel(this.LMM.LabelCurrent);
+                this.LMM.LabelCurrent = DataLayer.ClearLabel(this.LMM.LabelCurrent);
             }
             // The control name given here must match the name stored in MVM.Label_Selected and
             // PrintLabelName.
@@ -585,7 +585,7 @@ namespace ZF_Barcode2020
             this.MVM.Label_Selected_FullText = Resources.LabelName32_NEST;
             if (newLabel)
             {
-                this.LMM.LabelCurrent = Data.DataLayer.ClearLabel(this.LMM.LabelCurrent);
+                this.LMM.LabelCurrent = DataLayer.ClearLabel(this.LMM.LabelCurrent);
             }
             AddControlToBody("ucLabel32_NEST", acMenuLabel2.Text);
         }
@@ -595,7 +595,7 @@ namespace ZF_Barcode2020
             this.MVM.Label_Selected_FullText = Resources.LabelName32_MHD;
             if (newLabel)
             {
-                this.LMM.LabelCurrent = Data.DataLayer.ClearLabel(this.LMM.LabelCurrent);
+                this.LMM.LabelCurrent = DataLayer.ClearLabel(this.LMM.LabelCurrent);
             }
             AddControlToBody("ucLabel32_MHD", acMenuLabel3.Text);
         }
@@ -605,7 +605,7 @@ namespace ZF_Barcode2020
             this.MVM.Label_Selected_FullText = Resources.LabelName32_NEST_MHD;
             if (newLabel)
             {
-                this.LMM.LabelCurrent = Data.DataLayer.ClearLabel(this.LMM.LabelCurrent);
+                this.LMM.LabelCurrent = DataLayer.ClearLabel(this.LMM.LabelCurrent);
             }
             AddControlToBody("ucLabel32_NEST_MHD", acMenuLabel4.Text);
         }
@@ -615,7 +615,7 @@ namespace ZF_Barcode2020
             this.MVM.Label_Selected_FullText = Resources.LabelName24;
             if (newLabel)
             {
-                this.LMM.LabelCurrent = Data.DataLayer.ClearLabel(this.LMM.LabelCurrent);
+                this.LMM.LabelCurrent = DataLayer.ClearLabel(this.LMM.LabelCurrent);
             }
             AddControlToBody("ucLabel24", acMenuLabel5.Text);
         }

@@ -8,12 +8,18 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.ReportSource;
 using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraEditors;
+using Neodynamic.SDK.Barcode;
 using Newtonsoft.Json;
 using ZF_Barcode2020.Data;
+using ZF_Barcode2020.Helper;
 using ZF_Barcode2020.Models;
+using ZF_Barcode2020.Printing;
 using ZF_Barcode2020.Properties;
+using ZF_Barcode2020.Reports;
 using Image = System.Drawing.Image;
 
 #endregion
@@ -421,6 +427,258 @@ public partial class MainView : FluentDesignForm
     #endregion
 
     #region Label ZPL
+
+    /// <summary>
+    /// Prints ANZAHL labels of the current label: on the label printer (ZPL or CAB) or, for the
+    /// Windows printer, on A4 sheets at the picked positions. The counters count up after each
+    /// label, and the print goes into the history with the first label's values.
+    /// </summary>
+    private void btnPrint_Click(object sender, EventArgs e)
+    {
+        if (!int.TryParse(LMM.LabelCurrent.ANZAHL, out var count))
+        {
+            ShowError(Resources.NumberError);
+            return;
+        }
+
+        var entry = new ImportExportLabel();
+        foreach (var property in typeof(ImportExportLabel).GetProperties())
+            property.SetValue(entry, LMM.LabelCurrent[property.Name]);
+        entry.PrintDate = DateTime.Now;
+        entry.PrintLabelName = MVM.Label_Selected;
+
+        try
+        {
+            var result = AppConstants.PrinterType == "Windows" ? PrintA4(count) : PrintLabels(count);
+            if (result != "true")
+            {
+                ShowError(result);
+                return;
+            }
+        }
+        catch (Exception ex)
+        {
+            ShowError(ex.Message);
+            return;
+        }
+
+        historyList.Insert(0, entry);
+        WriteHistory(false);
+        importExportLabelBindingSource.DataSource = historyList;
+        importExportLabelBindingSource.ResetBindings(false);
+    }
+
+    /// <summary>
+    /// Sends each label to the label printer; returns "true" or the printer's error text.
+    /// </summary>
+    private string PrintLabels(int count)
+    {
+        var zpl = new ZPL(LMM, MVM);
+        var cab = new CAB(LMM, MVM);
+        var isZpl = AppConstants.BarcodePrinterType == "ZPL";
+        for (var i = 0; i < count; i++)
+        {
+            var (ck, cg) = SetBarcodeContents(0);
+            var result = MVM.Label_Selected switch
+            {
+                "ucLabel32" => isZpl ? zpl.ZPL_GROSS_12(ck, cg) : cab.CAB_GROSS_12(ck, cg),
+                "ucLabel32_NEST" => isZpl ? zpl.ZPL_GROSS_12_NEST(ck, cg, LMM.LabelCurrent.NESTNUMMER) : cab.CAB_GROSS_12_NEST(ck, cg, LMM.LabelCurrent.NESTNUMMER),
+                "ucLabel32_MHD" or "ucLabel32_NEST_MHD" => isZpl ? zpl.ZPL_GROSS_12_MHD(ck, cg) : cab.CAB_GROSS_12_MHD(ck, cg),
+                "ucLabel24" => isZpl ? zpl.ZPL_GROSS_8(ck, cg) : cab.CAB_GROSS_8(ck, cg),
+                _ => isZpl ? zpl.ZPL_GROSS_8_MHD(ck, cg) : cab.CAB_GROSS_8_MHD(ck, cg)
+            };
+            if (result != "true") return result;
+            CountUp();
+        }
+        return "true";
+    }
+
+    /// <summary>
+    /// Fills the picked positions of A4 sheets with the labels in order and prints a sheet each
+    /// time its positions are full, and one for the rest.
+    /// </summary>
+    private string PrintA4(int count)
+    {
+        var slots = radOne.Checked ? new List<int> { 0 }
+            : radTwo.Checked ? PickedSlots(panA4_2_1, panA4_2_2)
+            : PickedSlots(panA4_4_1, panA4_4_2, panA4_4_3, panA4_4_4);
+        if (slots.Count == 0) return "true";
+        DataTable sheet = null;
+        var filled = 0;
+        for (var i = 0; i < count; i++)
+        {
+            sheet ??= NewA4Sheet();
+            FillA4Slot(sheet.Rows[0], slots[filled++]);
+            CountUp();
+            if (filled < slots.Count) continue;
+            PrintA4Sheet(sheet);
+            sheet = null;
+            filled = 0;
+        }
+        if (sheet != null) PrintA4Sheet(sheet);
+        return "true";
+    }
+
+    private static List<int> PickedSlots(params PanelControl[] panels)
+    {
+        return Enumerable.Range(0, panels.Length).Where(i => panels[i].BackColor == Color.Red).ToList();
+    }
+
+    /// <summary>
+    /// An empty sheet: one row of the 24 (Data) or 32 (Data_L) report table.
+    /// </summary>
+    internal DataTable NewA4Sheet()
+    {
+        var sheet = MVM.Label_Selected.StartsWith("ucLabel24") ? Data() : Data_L();
+        sheet.Rows.Add(sheet.NewRow());
+        return sheet;
+    }
+
+    private void PrintA4Sheet(DataTable sheet)
+    {
+        ICachedReport factory = MVM.Label_Selected switch
+        {
+            "ucLabel24" => radOne.Checked ? new Cachedrep24_A4_1() : radTwo.Checked ? new Cachedrep24_A4_2() : (ICachedReport)new Cachedrep24_A4_3(),
+            "ucLabel24_MHD" or "ucLabel24_MHD_NEST" => radOne.Checked ? new Cachedrep24_MHD_A4_1() : radTwo.Checked ? new Cachedrep24_MHD_A4_2() : (ICachedReport)new Cachedrep24_MHD_A4_3(),
+            _ => radOne.Checked ? new Cachedrep32_A4_1() : (ICachedReport)new Cachedrep32_A4_2()
+        };
+        var report = factory.CreateReport();
+        report.SetDataSource(sheet);
+        report.PrintOptions.PrinterName = AppConstants.WindowsPrinter;
+        report.PrintToPrinter(1, false, 0, 0);
+    }
+
+    /// <summary>
+    /// Writes the current label into position slot (0 to 3) of the sheet row: its values, the
+    /// captions, and the barcodes as pictures.
+    /// </summary>
+    internal void FillA4Slot(DataRow row, int slot)
+    {
+        var label = LMM.LabelCurrent;
+        var is32 = MVM.Label_Selected.StartsWith("ucLabel32");
+        var s = slot == 0 ? "" : slot.ToString();
+        var l = is32 ? "_L" + s : s;
+        void Set(string column, object value) => row[column] = value ?? DBNull.Value;
+
+        var (ck, cg) = SetBarcodeContents(slot);
+        var symbology = is32 ? Symbology.Code128 : Symbology.Interleaved25;
+        Set("Barcode1" + s, BarcodePicture(symbology, ck));
+        Set("Barcode2" + s, BarcodePicture(symbology, cg));
+        Set("Bezeichnung" + l, label.BEZEICHNUNG);
+        Set("lblBezeichnung" + l, Resources.lblBezeichnung);
+        Set("Hersteller" + l, label.HERSTELLER);
+        Set("lblHersteller" + l, Resources.lblHersteller);
+        Set("Bestellnummer" + l, label.BESTELLNUMMER);
+        Set("lblBestellnummer" + l, Resources.lblBestellnummer);
+        Set("Materialnummer" + l, label.MATERIALNUMMER);
+        Set("lblMaterialnummer" + l, Resources.lblMaterialnummer);
+        if (is32)
+        {
+            Set("Herstelldatum" + l, label.HERSTELLDATUM.HasValue ? WriteGermanDate(label.HERSTELLDATUM.Value) : null);
+            Set("lblHerstelldatum" + l, Resources.lblHerstelldatum);
+            Set("Auftragsnummer" + l, label.AUFTRAGSNUMMER);
+            Set("lblAuftragsnummer" + l, Resources.lblAuftragsnummer);
+            Set("Behaelternummer" + l, label.BEHAELTERNUMMER);
+            Set("lblBehaelternummer" + l, Resources.lblBehaelternummer);
+            Set("Behaelterstueckzahl" + l, label.BEHAELTERSTUECKZAHL);
+            Set("lblBehaelterstueckzahl" + l, Resources.lblBehaelterstueckzahl);
+            Set("Information" + l, label.INFORMATION);
+            Set("lblInformation" + l, Resources.lblZusatzinformation);
+            Set("Etikettname" + s, MVM.Label_Selected_FullText);
+        }
+        else
+        {
+            Set("Zeichnungsnummer" + l, label.ZEICHNUNGSNUMMER);
+            Set("lblZeichnungsnummer" + l, Resources.lblZeichnungsnummer);
+            Set("Stueck" + l, label.STUECK);
+            Set("lblStueck" + l, Resources.lblStueck);
+            Set("lblInhalt" + s, Resources.lblBehaelterstueckzahl);
+            Set("Auftragsnummer" + l, label.CHARGENNUMMER);
+            Set("lblAuftragsnummer" + l, Resources.lblChargenNummer);
+            Set("Kartonnummer" + l, label.KARTONNUMMER);
+            Set("lblKartonnummer" + l, Resources.lblKartonnummer);
+        }
+
+        if (MVM.Label_Selected.Contains("MHD"))
+        {
+            var date = label.UseProductionDate ? label.HERSTELLDATUM : label.MINDESTHALTBAR;
+            var text = date.HasValue ? WriteGermanDate(date.Value) : null;
+            if (is32)
+            {
+                Set("MHD" + s, BarcodePicture(Symbology.Code128, text));
+                Set("lblMHD" + s, label.UseProductionDate ? Resources.lblHerstelldatum : Resources.lblMindesthaltbar);
+            }
+            else
+            {
+                Set("MHD" + s, text);
+                Set("MHD_B" + s, BarcodePicture(Symbology.Code128, text));
+            }
+        }
+
+        if (MVM.Label_Selected.Contains("NEST"))
+        {
+            Set("Nestnummer_L" + s, BarcodePicture(Symbology.Code128, label.NESTNUMMER));
+            Set("lblNestnummer_L" + s, Resources.lblNestnummer);
+        }
+    }
+
+    private static byte[] BarcodePicture(Symbology symbology, string code)
+    {
+        if (string.IsNullOrEmpty(code)) return null;
+        return new BarcodeProfessional { Symbology = symbology, Code = code }.GetBarcodeImage(ImageFormat.Png);
+    }
+
+    /// <summary>
+    /// The contents of the small (CKLEIN) and large (CGROSS) barcode of the current label, also
+    /// kept in LMM.CK_Barcode and CG_Barcode (with the number of the sheet position from the
+    /// second on). 32 layouts: order number, and material, job, container number and container
+    /// quantity padded to 6. 24 layouts: quantity with "0" and its check digit, and material,
+    /// batch and carton number with "0" and their check digit.
+    /// </summary>
+    internal (string, string) SetBarcodeContents(int slot)
+    {
+        var label = LMM.LabelCurrent;
+        string ck, cg;
+        if (MVM.Label_Selected.StartsWith("ucLabel32"))
+        {
+            ck = label.BESTELLNUMMER;
+            cg = label.MATERIALNUMMER + label.AUFTRAGSNUMMER + label.BEHAELTERNUMMER + (label.BEHAELTERSTUECKZAHL ?? "").PadLeft(6, '0');
+        }
+        else
+        {
+            ck = label.STUECK + "0" + BarcodeHelper.p_zifferklein(label.STUECK + "0");
+            var numbers = label.MATERIALNUMMER + label.CHARGENNUMMER + label.KARTONNUMMER;
+            cg = numbers + "0" + BarcodeHelper.p_ziffer(numbers);
+        }
+        var s = slot == 0 ? "" : slot.ToString();
+        typeof(LabelMasterModel).GetProperty("CK_Barcode" + s).SetValue(LMM, ck);
+        typeof(LabelMasterModel).GetProperty("CG_Barcode" + s).SetValue(LMM, cg);
+        return (ck, cg);
+    }
+
+    /// <summary>
+    /// After a label: with ZAEHLER the container number (carton number on 24 layouts), with
+    /// ZAEHLERNEST the cavity number, counts up by one and keeps its zero padding.
+    /// </summary>
+    internal void CountUp()
+    {
+        var label = LMM.LabelCurrent;
+        if (label.ZAEHLER && MVM.Label_Selected.StartsWith("ucLabel32")) label.BEHAELTERNUMMER = NextNumber(label.BEHAELTERNUMMER);
+        else if (label.ZAEHLER) label.KARTONNUMMER = NextNumber(label.KARTONNUMMER);
+        if (label.ZAEHLERNEST) label.NESTNUMMER = NextNumber(label.NESTNUMMER);
+    }
+
+    private static string NextNumber(string number)
+    {
+        return long.TryParse(number, out var value) ? (value + 1).ToString().PadLeft(number.Length, '0') : number;
+    }
+
+    private void ShowError(string message)
+    {
+        var toast = toastNotificationsManager.Notifications[0];
+        toast = _uihelper.PrepareNotification(toast, Resources.ErrorHeader, message);
+        toastNotificationsManager.ShowNotification(toast);
+    }
 
     /// <summary>
     /// Always formats as day.month.year with the time dropped, for example 2021-03-07 14:00 becomes

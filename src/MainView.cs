@@ -14,13 +14,10 @@ using System.Drawing.Imaging;
 using ZF_Barcode2020.Models;
 using System.Linq.Expressions;
 using System.CodeDom;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using static DevExpress.Skins.CommonSkins;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.FluentDesignSystem;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
@@ -123,7 +120,6 @@ namespace ZF_Barcode2020
         private ucLabel32_NEST _ucLabel32_NEST = new ucLabel32_NEST();
         private BindingSource _bindingSource = new BindingSource();
         private LabelUiHelper _labelUiHelper = new LabelUiHelper();
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         #region Public implementation

@@ -14,7 +14,7 @@ namespace ZF_Barcode2020.Helper
         /// Copies the rows of an ExcelDataSource into a new DataTable, with one column per
         /// data-view column keeping its name and type.
         /// </summary>
-        public static DataTable ToDataTable(ExcelDataSource excelDataSource)
+        public static DataTable ToDataTable(this ExcelDataSource excelDataSource)
         {
 
 

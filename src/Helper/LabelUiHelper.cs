@@ -1,7 +1,5 @@
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars;
 using DevExpress.XtraBars.ToastNotifications;
 using DevExpress.XtraEditors;
 

@@ -182,8 +182,8 @@ namespace ZF_Barcode2020.Views
             else
             {
                 AppConstants.Language = "English";
-                AppConstants.CultureInfo = "en-EN";
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-EN");
+                AppConstants.CultureInfo = "en-GB";
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
             }
 
             // The culture name is stored before the texts are rebuilt. initializeLanguage then

@@ -7,9 +7,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using static ZF_Barcode2020.Data.DataLayer;
-using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraBars;
 using DevExpress.XtraBars.ToastNotifications;
 using System.Collections.Generic;
 

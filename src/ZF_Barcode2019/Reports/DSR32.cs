@@ -9,6 +9,107 @@ namespace ZF_Barcode2019.Reports {
         ///</summary>
         public partial class DataTableDataTable : global::System.Data.TypedTableBase<DataTableRow> {
             
+            private global::System.Data.DataColumn columnBezeichnung_L3;
+            private global::System.Data.DataColumn columnlblBezeichnung_L3;
+            private global::System.Data.DataColumn columnBezeichnung_L2;
+            private global::System.Data.DataColumn columnlblBezeichnung_L2;
+            private global::System.Data.DataColumn columnBezeichnung_L1;
+            private global::System.Data.DataColumn columnlblBezeichnung_L1;
+            private global::System.Data.DataColumn columnBezeichnung_L;
+            private global::System.Data.DataColumn columnlblBezeichnung_L;
+            private global::System.Data.DataColumn columnHersteller_L3;
+            private global::System.Data.DataColumn columnlblHersteller_L3;
+            private global::System.Data.DataColumn columnHersteller_L2;
+            private global::System.Data.DataColumn columnlblHersteller_L2;
+            private global::System.Data.DataColumn columnHersteller_L1;
+            private global::System.Data.DataColumn columnlblHersteller_L1;
+            private global::System.Data.DataColumn columnHersteller_L;
+            private global::System.Data.DataColumn columnlblHersteller_L;
+            private global::System.Data.DataColumn columnHerstelldatum_L3;
+            private global::System.Data.DataColumn columnlblHerstelldatum_L3;
+            private global::System.Data.DataColumn columnHerstelldatum_L2;
+            private global::System.Data.DataColumn columnlblHerstelldatum_L2;
+            private global::System.Data.DataColumn columnHerstelldatum_L1;
+            private global::System.Data.DataColumn columnlblHerstelldatum_L1;
+            private global::System.Data.DataColumn columnHerstelldatum_L;
+            private global::System.Data.DataColumn columnlblHerstelldatum_L;
+            private global::System.Data.DataColumn columnMaterialnummer_L3;
+            private global::System.Data.DataColumn columnlblMaterialnummer_L3;
+            private global::System.Data.DataColumn columnMaterialnummer_L2;
+            private global::System.Data.DataColumn columnlblMaterialnummer_L2;
+            private global::System.Data.DataColumn columnMaterialnummer_L1;
+            private global::System.Data.DataColumn columnlblMaterialnummer_L1;
+            private global::System.Data.DataColumn columnMaterialnummer_L;
+            private global::System.Data.DataColumn columnlblMaterialnummer_L;
+            private global::System.Data.DataColumn columnAuftragsnummer_L3;
+            private global::System.Data.DataColumn columnlblAuftragsnummer_L3;
+            private global::System.Data.DataColumn columnAuftragsnummer_L2;
+            private global::System.Data.DataColumn columnlblAuftragsnummer_L2;
+            private global::System.Data.DataColumn columnAuftragsnummer_L1;
+            private global::System.Data.DataColumn columnlblAuftragsnummer_L1;
+            private global::System.Data.DataColumn columnAuftragsnummer_L;
+            private global::System.Data.DataColumn columnlblAuftragsnummer_L;
+            private global::System.Data.DataColumn columnBehaelternummer_L3;
+            private global::System.Data.DataColumn columnlblBehaelternummer_L3;
+            private global::System.Data.DataColumn columnBehaelternummer_L2;
+            private global::System.Data.DataColumn columnlblBehaelternummer_L2;
+            private global::System.Data.DataColumn columnBehaelternummer_L1;
+            private global::System.Data.DataColumn columnlblBehaelternummer_L1;
+            private global::System.Data.DataColumn columnBehaelternummer_L;
+            private global::System.Data.DataColumn columnlblBehaelternummer_L;
+            private global::System.Data.DataColumn columnBehaelterstueckzahl_L3;
+            private global::System.Data.DataColumn columnlblBehaelterstueckzahl_L3;
+            private global::System.Data.DataColumn columnBehaelterstueckzahl_L2;
+            private global::System.Data.DataColumn columnlblBehaelterstueckzahl_L2;
+            private global::System.Data.DataColumn columnBehaelterstueckzahl_L1;
+            private global::System.Data.DataColumn columnlblBehaelterstueckzahl_L1;
+            private global::System.Data.DataColumn columnBehaelterstueckzahl_L;
+            private global::System.Data.DataColumn columnlblBehaelterstueckzahl_L;
+            private global::System.Data.DataColumn columnBarcode13;
+            private global::System.Data.DataColumn columnBarcode12;
+            private global::System.Data.DataColumn columnBarcode11;
+            private global::System.Data.DataColumn columnBarcode1;
+            private global::System.Data.DataColumn columnBarcode23;
+            private global::System.Data.DataColumn columnBarcode22;
+            private global::System.Data.DataColumn columnBarcode21;
+            private global::System.Data.DataColumn columnBarcode2;
+            private global::System.Data.DataColumn columnInformation_L3;
+            private global::System.Data.DataColumn columnlblInformation_L3;
+            private global::System.Data.DataColumn columnInformation_L2;
+            private global::System.Data.DataColumn columnlblInformation_L2;
+            private global::System.Data.DataColumn columnInformation_L1;
+            private global::System.Data.DataColumn columnlblInformation_L1;
+            private global::System.Data.DataColumn columnInformation_L;
+            private global::System.Data.DataColumn columnlblInformation_L;
+            private global::System.Data.DataColumn columnBestellnummer_L3;
+            private global::System.Data.DataColumn columnlblBestellnummer_L3;
+            private global::System.Data.DataColumn columnBestellnummer_L2;
+            private global::System.Data.DataColumn columnlblBestellnummer_L2;
+            private global::System.Data.DataColumn columnBestellnummer_L1;
+            private global::System.Data.DataColumn columnlblBestellnummer_L1;
+            private global::System.Data.DataColumn columnBestellnummer_L;
+            private global::System.Data.DataColumn columnlblBestellnummer_L;
+            private global::System.Data.DataColumn columnlblNestnummer_L;
+            private global::System.Data.DataColumn columnlblNestnummer_L1;
+            private global::System.Data.DataColumn columnlblNestnummer_L2;
+            private global::System.Data.DataColumn columnNestnummer_L;
+            private global::System.Data.DataColumn columnNestnummer_L1;
+            private global::System.Data.DataColumn columnNestnummer_L2;
+            private global::System.Data.DataColumn columnNestnummer_L3;
+            private global::System.Data.DataColumn columnlblNestnummer_L3;
+            private global::System.Data.DataColumn columnMHD3;
+            private global::System.Data.DataColumn columnlblMHD3;
+            private global::System.Data.DataColumn columnMHD2;
+            private global::System.Data.DataColumn columnlblMHD2;
+            private global::System.Data.DataColumn columnMHD1;
+            private global::System.Data.DataColumn columnlblMHD1;
+            private global::System.Data.DataColumn columnMHD;
+            private global::System.Data.DataColumn columnlblMHD;
+            private global::System.Data.DataColumn columnEtikettname;
+            private global::System.Data.DataColumn columnEtikettname1;
+            private global::System.Data.DataColumn columnEtikettname2;
+            private global::System.Data.DataColumn columnEtikettname3;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal void InitVars() {
@@ -127,6 +228,16 @@ namespace ZF_Barcode2019.Reports {
                 this.columnEtikettname1 = base.Columns["Etikettname1"];
                 this.columnEtikettname2 = base.Columns["Etikettname2"];
                 this.columnEtikettname3 = base.Columns["Etikettname3"];
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DataTableRow : global::System.Data.DataRow {
+            
+            internal DataTableRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }
