@@ -804,7 +804,6 @@ namespace ZF_Barcode2020
             this.btnDelete.Size = new System.Drawing.Size(60, 60);
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "Löschen";
-            this.btnDelete.Visible = false;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // accordionControl1

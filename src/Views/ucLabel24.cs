@@ -335,11 +335,13 @@ namespace ZF_Barcode2020.Views
         public void DeleteCurrentLabel()
         {
             _lMM.LabelCurrent = Data.DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
 
         public void NewCurrentLabel()
         {
             _lMM.LabelCurrent = Data.DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
 
         protected override void Dispose(bool disposing)

@@ -342,11 +342,13 @@ namespace ZF_Barcode2020.Views
         public void DeleteCurrentLabel()
         {
             _lMM.LabelCurrent = DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
 
         public void NewCurrentLabel()
         {
             _lMM.LabelCurrent = DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
     }
 }

@@ -365,10 +365,12 @@ namespace ZF_Barcode2020.Views
         public void DeleteCurrentLabel()
         {
             _lMM.LabelCurrent = DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
         public void NewCurrentLabel()
         {
             _lMM.LabelCurrent = DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
         private LabelUiHelper _uihelper = new LabelUiHelper();
 

@@ -370,6 +370,7 @@ namespace ZF_Barcode2020.Views
         public void DeleteCurrentLabel()
         {
             _lMM.LabelCurrent = ZF_Barcode2020.Data.DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
 
         /// <summary>
@@ -378,6 +379,7 @@ namespace ZF_Barcode2020.Views
         public void NewCurrentLabel()
         {
             _lMM.LabelCurrent = ZF_Barcode2020.Data.DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
 
         /// <summary>

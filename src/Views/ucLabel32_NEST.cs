@@ -326,12 +326,14 @@ namespace ZF_Barcode2020.Views
         {
             // Both delete and new reset LabelCurrent through DataLayer.ClearLabel.
             _lMM.LabelCurrent = DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
 
         //Create new Label
         public void NewCurrentLabel()
         {
             _lMM.LabelCurrent= DataLayer.ClearLabel(_lMM.LabelCurrent);
+            OnLoad(EventArgs.Empty);
         }
 
     }

@@ -6,6 +6,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -72,6 +73,25 @@ namespace DevExpress.XtraEditors
         public Image Image { get => image; set { image = value; if (owner != null) owner.Image = value; } }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public ImageLocation Location { get; set; }
+    }
+
+    /// <summary>
+    /// Reads a bound value again when its source object reports the change through
+    /// INotifyPropertyChanged, as the editors do on .NET; Mono's Binding does not listen to it.
+    /// </summary>
+    internal static class BindingRefresh
+    {
+        public static void Attach(Control control)
+        {
+            control.DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding binding) || !(binding.DataSource is INotifyPropertyChanged source)) return;
+                source.PropertyChanged += (o, args) =>
+                {
+                    if (args.PropertyName == binding.BindingMemberInfo.BindingField && control.DataBindings.Cast<Binding>().Contains(binding)) binding.ReadValue();
+                };
+            };
+        }
     }
 
     public class XtraForm : Form
@@ -161,7 +181,11 @@ namespace DevExpress.XtraEditors
     /// <summary>A text box whose EditValue is its text.</summary>
     public class TextEdit : TextBox
     {
-        public TextEdit() { Properties = new RepositoryItem(this); }
+        public TextEdit()
+        {
+            Properties = new RepositoryItem(this);
+            BindingRefresh.Attach(this);
+        }
 
         public RepositoryItem Properties { get; }
         public bool EnterMoveNextControl { get; set; }
@@ -170,7 +194,7 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get => Text;
-            set => Text = Convert.ToString(value);
+            set { if (Text != Convert.ToString(value)) Text = Convert.ToString(value); }
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -193,6 +217,7 @@ namespace DevExpress.XtraEditors
         {
             Properties = new RepositoryItem(this);
             Format = DateTimePickerFormat.Short;
+            BindingRefresh.Attach(this);
         }
 
         public RepositoryItem Properties { get; }
@@ -215,7 +240,11 @@ namespace DevExpress.XtraEditors
     /// <summary>A check box whose EditValue is its checked state.</summary>
     public class CheckEdit : CheckBox
     {
-        public CheckEdit() { Properties = new RepositoryItem(this); }
+        public CheckEdit()
+        {
+            Properties = new RepositoryItem(this);
+            BindingRefresh.Attach(this);
+        }
 
         public RepositoryItem Properties { get; }
         public bool EnterMoveNextControl { get; set; }
