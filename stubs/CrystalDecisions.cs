@@ -86,7 +86,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             using (var font = new Font("DejaVu Sans", lineHeight * 0.55f, GraphicsUnit.Point))
             {
                 for (var i = 0; i < texts.Count; i++)
-                    graphics.DrawString(texts[i], font, Brushes.Black, new RectangleF(bounds.Left, bounds.Top + i * lineHeight, half - 10, lineHeight));
+                    graphics.DrawString(texts[i], font, Brushes.Black, bounds.Left, bounds.Top + i * lineHeight);
             }
             var slot = bounds.Height / (float)Math.Max(1, pictures.Count);
             for (var i = 0; i < pictures.Count; i++)
