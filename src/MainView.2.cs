@@ -86,13 +86,7 @@ namespace ZF_Barcode2020
                     }
                     catch (Exception)
                     {
-                        // Resetting FileName to null and filling again empties the import grid, so
-                        // no rows from a file that failed to map are left on screen.
                         error = true;
-                        excelImportDataSource.FileName = null;
-                        await excelImportDataSource.FillAsync();
-                        gridImportView.RefreshData();
-                        XtraMessageBox.Show(Resources.ErrorExcelImport, Resources.ErrorHeader, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     // The English layout is tried only when the German mapping failed. It reads
                     // the same DataTable, so the file is not loaded a second time.

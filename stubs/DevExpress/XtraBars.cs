@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -175,12 +176,15 @@ namespace DevExpress.XtraBars.ToastNotifications
             StartPosition = FormStartPosition.Manual;
             Size = new Size(360, 120);
             var area = Screen.PrimaryScreen.WorkingArea;
-            Location = new Point(area.Right - Width - 10, area.Bottom - Height - 10);
+            var shown = Application.OpenForms.OfType<ToastForm>().Count();
+            Location = new Point(area.Right - Width - 10, area.Bottom - (Height + 10) * (shown + 1));
             Controls.Add(new Label { Name = "lblBody", Text = body, Dock = DockStyle.Fill, Padding = new Padding(8) });
             Controls.Add(new Label { Name = "lblHeader", Text = header, Dock = DockStyle.Top, Height = 24, Font = new Font(DefaultFont, FontStyle.Bold), Padding = new Padding(8, 4, 8, 0) });
             timer.Tick += (s, e) => Close();
             timer.Start();
         }
+
+        protected override bool ShowWithoutActivation => true;
 
         protected override void Dispose(bool disposing)
         {
