@@ -168,7 +168,7 @@ namespace ZF_Barcode2020
             {
                 try
                 {
-                    var file = new StreamReader(openfileDialog.FileName);
+                    using var file = new StreamReader(openfileDialog.FileName);
                     string labelNameLoad = "";
                     bool labelNameFilled = false;
                     // The first line picks the layout. Both the short form ("32_MHD") and the
@@ -338,7 +338,7 @@ namespace ZF_Barcode2020
                 return;
             var file = new StreamWriter(savefileDialog.FileName);
             // This line must stay first, because Open reads line one as the label type.
-            file.WriteLine(this.LMM.LabelCurrent["PrintLabelName"]);
+            file.WriteLine(this.MVM.Label_Selected);
             file.WriteLine("BEZEICHNUNG;" + this.LMM.LabelCurrent["BEZEICHNUNG"]?.ToString());
             file.WriteLine("HERSTELLER;" + this.LMM.LabelCurrent["HERSTELLER"]?.ToString());
             file.WriteLine("BESTELLNUMMER;" + this.LMM.LabelCurrent["BESTELLNUMMER"]?.ToString());
