@@ -93,7 +93,7 @@ namespace ZF_Barcode2020.Tests
         });
 
         /// <summary>Answers the next message box with a button.</summary>
-        public static void AnswerMessageBox(DialogResult result) => Answer(dialog => dialog.DialogResult = result);
+        public static void AnswerMessageBox(DialogResult result) => Answer(dialog => dialog.DialogResult = result, "MessageBox");
 
         private static System.Collections.Generic.IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
@@ -106,13 +106,13 @@ namespace ZF_Barcode2020.Tests
         }
 
         /// <summary>Answers the next modal dialog: answer gets the dialog form when it is open.</summary>
-        public static void Answer(Action<Form> answer)
+        public static void Answer(Action<Form> answer, string kind = "")
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             Answers.Add(timer);
             timer.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.GetType().Name.Contains(kind));
                 if (dialog == null) return;
                 timer.Dispose();
                 answer(dialog);
