@@ -90,7 +90,8 @@ namespace ZF_Barcode2020.Tests
             {
                 var view = Ui.StartMainView();
                 Import(view, file);
-                Ui.WaitFor(() => view.importList.Count == 1);
+                var grid = Ui.Find<GridControl>(view, "grdImport");
+                Ui.WaitFor(() => view.importList.Count == 1 && grid.Rows.Count == 1);
                 Assert.Equal("Part", view.importList[0].BEZEICHNUNG);
                 Assert.Equal("0007", view.importList[0].BEHAELTERNUMMER);
                 Assert.Equal("0005", view.importList[0].KARTONNUMMER);

@@ -34,6 +34,12 @@ namespace ZF_Barcode2020.Tests
             {
                 Queue.Add(() =>
                 {
+                    // A dialog that no test answers is closed after a while, so the test fails
+                    // instead of waiting for ever.
+                    var guard = new System.Windows.Forms.Timer { Interval = 15000 };
+                    guard.Tick += (s, e) => { foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) form.Close(); };
+                    guard.Start();
+                    Answers.Add(guard);
                     try { action(); }
                     catch (Exception e) { error = e; }
                     finally
