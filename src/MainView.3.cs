@@ -464,7 +464,6 @@ public partial class MainView : FluentDesignForm
 
         historyList.Insert(0, entry);
         WriteHistory(false);
-        importExportLabelBindingSource.DataSource = historyList;
         importExportLabelBindingSource.ResetBindings(false);
     }
 

@@ -18,8 +18,8 @@ namespace Neodynamic.SDK.Barcode
 
         public Symbology Symbology { get; set; } = Symbology.Code128;
         public string Code { get; set; }
-        public int BarHeight { get; set; } = 80;
-        public int ModuleWidth { get; set; } = 2;
+        private const int BarHeight = 80;
+        private const int ModuleWidth = 2;
 
         /// <summary>The barcode of Code as a picture in the given format.</summary>
         public byte[] GetBarcodeImage(ImageFormat format)

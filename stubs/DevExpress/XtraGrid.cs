@@ -158,7 +158,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void InsertItem(int index, GridColumn item)
         {
             base.InsertItem(index, item);
-            if (view.GridControl != null) view.GridControl = view.GridControl;
+            view.Attach(view.GridControl);
         }
     }
 }
