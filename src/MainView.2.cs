@@ -80,8 +80,8 @@ namespace ZF_Barcode2020
                                           CHARGENNUMMER = dr["CHARGENNUMMER"].ToString(),
                                           KARTONNUMMER = dr["KARTONNUMMER"].ToString(),
                                           ANZAHL = dr["ANZAHL"].ToString(),
-                                          HERSTELLDATUM = dr["HERSTELLDATUM"] != null ? Convert.ToDateTime(dr["HERSTELLDATUM"].ToString()) : System.DateTime.Now,
-                                          MINDESTHALTBAR = dr["MINDESTHALTBAR"] != null ? Convert.ToDateTime(dr["MINDESTHALTBAR"].ToString()) : System.DateTime.Now
+                                          HERSTELLDATUM = dr["HERSTELLDATUM"] != DBNull.Value ? Convert.ToDateTime(dr["HERSTELLDATUM"].ToString()) : System.DateTime.Now,
+                                          MINDESTHALTBAR = dr["MINDESTHALTBAR"] != DBNull.Value ? Convert.ToDateTime(dr["MINDESTHALTBAR"].ToString()) : System.DateTime.Now
                                       }).ToList();
                     }
                     catch (Exception)
@@ -113,8 +113,8 @@ namespace ZF_Barcode2020
                                               CHARGENNUMMER = dr["BATCHNUMBER"].ToString(),
                                               KARTONNUMMER = dr["LTI"].ToString(),
                                               ANZAHL = dr["NUMBEROFLABELS"].ToString(),
-                                              HERSTELLDATUM = (dr["DATEOFPRODUCTION"] != null) ? Convert.ToDateTime(dr["DATEOFPRODUCTION"].ToString()) : System.DateTime.Now,
-                                              MINDESTHALTBAR = (dr["DATEOFEXPIRY"] != null) ? Convert.ToDateTime(dr["DATEOFEXPIRY"].ToString()) : System.DateTime.Now
+                                              HERSTELLDATUM = (dr["DATEOFPRODUCTION"] != DBNull.Value) ? Convert.ToDateTime(dr["DATEOFPRODUCTION"].ToString()) : System.DateTime.Now,
+                                              MINDESTHALTBAR = (dr["DATEOFEXPIRY"] != DBNull.Value) ? Convert.ToDateTime(dr["DATEOFEXPIRY"].ToString()) : System.DateTime.Now
                                           }).ToList();
                         }
                         catch (Exception)
@@ -207,13 +207,13 @@ namespace ZF_Barcode2020
                             this.LMM.LabelCurrent = DataLayer.ClearLabel(this.LMM.LabelCurrent);
                             while ((readLabelName = file.ReadLine()) != null)
                             {
-                                // These replacements remove layout suffixes from each line, so
+                                // These replacements remove layout suffixes from each key, so
                                 // keys saved under layout-specific names map to the shared field
                                 // names. The order matters: "_L_MHD" must be removed before "_MHD"
                                 // and "_L", or leftover parts would stay in the key.
-                                readLabelName = readLabelName.Replace("txt", "").Replace("_L_MHD", "").Replace("_L_NEST", "").Replace("_MHD", "").Replace("_L", "");
-                                readLabelName = readLabelName.Replace("_P_MHD", "").Replace("_P_MHD", "").Replace("_P", "").Replace("_NEST", "");
                                 var keyValuesPair = readLabelName.Split(';');
+                                keyValuesPair[0] = keyValuesPair[0].Replace("txt", "").Replace("_L_MHD", "").Replace("_L_NEST", "").Replace("_MHD", "").Replace("_L", "");
+                                keyValuesPair[0] = keyValuesPair[0].Replace("_P_MHD", "").Replace("_P_MHD", "").Replace("_P", "").Replace("_NEST", "");
                                 // Lines whose key is FUELLNULL are skipped. Lines with no ';' are
                                 // skipped by the length check below.
                                 if (keyValuesPair[0] != "FUELLNULL")
@@ -302,8 +302,11 @@ namespace ZF_Barcode2020
                         }
                         // PrintLabelName is set after the loop, so a "PrintLabelName;..." line
                         // inside the file cannot override the layout chosen from the first line.
-                        this.LMM.LabelCurrent["PrintLabelName"] = labelNameLoad;
-                        this.MVM.Label_Selected = labelNameLoad;
+                        if (labelNameFilled)
+                        {
+                            this.LMM.LabelCurrent["PrintLabelName"] = labelNameLoad;
+                            this.MVM.Label_Selected = labelNameLoad;
+                        }
                     }
                     else
                     {
@@ -336,7 +339,7 @@ namespace ZF_Barcode2020
 
             if (savefileDialog.ShowDialog() != DialogResult.OK)
                 return;
-            var file = new StreamWriter(savefileDialog.FileName);
+            using var file = new StreamWriter(savefileDialog.FileName);
             // This line must stay first, because Open reads line one as the label type.
             file.WriteLine(this.MVM.Label_Selected);
             file.WriteLine("BEZEICHNUNG;" + this.LMM.LabelCurrent["BEZEICHNUNG"]?.ToString());

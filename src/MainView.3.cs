@@ -62,10 +62,10 @@ public partial class MainView : FluentDesignForm
         // Panel 'pcLabels' bereinigen
         try
         {
-            // Clears the children of the previous UserControl before the panel itself is cleared.
-            // On the first load the panel is empty, Controls[0] throws, and the empty catch covers
-            // that case.
-            pcLabelsBody.Controls[0].Controls.Clear();
+            // Disposes the previous UserControl with its children, which also takes it out of the
+            // panel. On the first load the panel is empty, Controls[0] throws, and the empty catch
+            // covers that case.
+            pcLabelsBody.Controls[0].Dispose();
         }
         catch
         {
@@ -360,14 +360,15 @@ public partial class MainView : FluentDesignForm
             // ToList below, after the file move, so it still reads the untrimmed historyList.
             var newList = historyList?.OrderByDescending(i => i.PrintDate).Take(100);
             // The archive name uses unpadded date parts, for example 2021_3_7 gives
-            // "ZF_Barcode2020pro_2021_3_7.txt". File.Move throws if that file already exists, so a
-            // second trim on the same day fails here.
+            // "ZF_Barcode2020pro_2021_3_7_<Ticks>.txt". Ticks makes each name unique, so a second
+            // trim on the same day does not collide with the first archive.
             File.Move(folderDetails,
                 folderDetails.Replace(file,
                     "ZF_Barcode2020pro_" +
                     System.DateTime.Now.Year + "_" +
                     System.DateTime.Now.Month + "_" +
-                    System.DateTime.Now.Day + ".txt"));
+                    System.DateTime.Now.Day + "_" +
+                    System.DateTime.Now.Ticks + ".txt"));
 
             // From here on, memory and the file hold only the trimmed 100 entries.
             historyList = newList.ToList();

@@ -308,7 +308,7 @@ namespace ZF_Barcode2020
         /// </summary>
         private void acMenuLabel9_Click(object sender, EventArgs e)
         {
-            FrmAbout fr = new FrmAbout();
+            using FrmAbout fr = new FrmAbout();
             fr.ShowDialog();
         }
 
@@ -318,7 +318,7 @@ namespace ZF_Barcode2020
         /// </summary>
         private void acMenuLabel8_Click(object sender, EventArgs e)
         {
-            FrmSettings frm = new FrmSettings(this);
+            using FrmSettings frm = new FrmSettings(this);
             frm.Height = Height;
             frm.Width = fluentDesignForm.Width - 290;
             frm.Left = 290;

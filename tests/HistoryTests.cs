@@ -34,6 +34,11 @@ namespace ZF_Barcode2020.Tests
                 Assert.Equal("e0", kept[0].BEZEICHNUNG);
                 Assert.Equal("e99", kept[99].BEZEICHNUNG);
                 Assert.Equal(1001, Directory.GetFiles(Folder, "ZF_Barcode2020pro_2*").Select(File.ReadAllText).Max(t => t.Split(new[] { "BEZEICHNUNG" }, StringSplitOptions.None).Length - 1));
+
+                view.historyList = Enumerable.Range(0, 1001).Select(i => Entry("f" + i, i)).ToList();
+                view.WriteHistory(false);
+                Assert.Equal("f0", view.ReadHistory()[0].BEZEICHNUNG);
+                Assert.Equal(2, Directory.GetFiles(Folder, "ZF_Barcode2020pro_2*").Length);
                 view.WriteHistory(true);
             });
         }

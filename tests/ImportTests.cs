@@ -24,7 +24,7 @@ namespace ZF_Barcode2020.Tests
             const string rel = "http://schemas.openxmlformats.org/package/2006/relationships";
             const string doc = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
             var data = new[] { names }.Concat(rows).Select((row, r) => "<row r=\"" + (r + 1) + "\">" +
-                string.Concat(row.Select(v => "<c t=\"inlineStr\"><is><t>" + SecurityElement.Escape(v) + "</t></is></c>")) + "</row>");
+                string.Concat(row.Select(v => v == null ? "<c/>" : "<c t=\"inlineStr\"><is><t>" + SecurityElement.Escape(v) + "</t></is></c>")) + "</row>");
             using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
             {
                 void Part(string name, string xml)
@@ -57,7 +57,7 @@ namespace ZF_Barcode2020.Tests
         public void AGermanSheetFillsTheGridAndADoubleClickCopiesARowIntoTheLabel()
         {
             var file = Workbook(German,
-                new[] { "Cover", "ACME", "0000000811", "12345678", "", "0001", "0012", "i", "000001", "Z-1", "000250", "0000000041", "0001", "2", "2026-12-01", "2027-06-01" },
+                new[] { "Cover", "ACME", "0000000811", "12345678", "", "0001", "0012", "i", "000001", "Z-1", "000250", "0000000041", "0001", "2", null, "2027-06-01" },
                 new[] { "Bracket", "Maker", "0000000812", "87654321", "", "0002", "0024", "j", "000002", "Z-2", "000100", "0000000042", "0002", "3", "2026-12-02", "2027-06-02" });
             Ui.Run(() =>
             {
@@ -67,6 +67,7 @@ namespace ZF_Barcode2020.Tests
                 var grid = Ui.Find<GridControl>(view, "grdImport");
                 Ui.WaitFor(() => grid.Rows.Count == 2 && view.importList.Count == 2);
                 Assert.Equal("Bracket", grid.Rows[1].Cells[0].Value);
+                Assert.Equal(DateTime.Today, view.importList[0].HERSTELLDATUM.Value.Date);
 
                 DoubleClickRow(grid, 1);
                 Assert.Equal("Bracket", Ui.Find<Control>(view, "txtBEZEICHNUNG").Text);

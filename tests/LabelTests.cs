@@ -66,6 +66,7 @@ namespace ZF_Barcode2020.Tests
                 Ui.ClickMenu(view, Resources.acMenuLabel3);
                 view.LMM.LabelCurrent.BEZEICHNUNG = "Bracket";
                 view.LMM.LabelCurrent.BEHAELTERNUMMER = "0005";
+                view.LMM.LabelCurrent.INFORMATION = "txt_MHD_L box";
                 view.LMM.LabelCurrent.UseProductionDate = true;
                 Ui.AnswerFileDialog(file);
                 Ui.Click(view, "btnSave");
@@ -78,6 +79,7 @@ namespace ZF_Barcode2020.Tests
                 Assert.Equal("ucLabel32_MHD", view.MVM.Label_Selected);
                 Assert.Equal("Bracket", Ui.Find<Control>(view, "txtBEZEICHNUNG").Text);
                 Assert.Equal("0005", view.LMM.LabelCurrent.BEHAELTERNUMMER);
+                Assert.Equal("txt_MHD_L box", view.LMM.LabelCurrent.INFORMATION);
                 Assert.True(view.LMM.LabelCurrent.UseProductionDate);
 
                 File.WriteAllText(file, "hello\nBEZEICHNUNG;x\n");
