@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace ZF_Barcode2020.Models
 {
-    public class LabelMasterModel
+    public class LabelMasterModel : INotifyPropertyChanged
     {
         public Label _LabelCurrent { get; set; }
         public string CK_Barcode { get; set; }
