@@ -115,6 +115,16 @@ namespace ZF_Barcode2020.Tests
                 view.LMM.LabelCurrent.ANZAHL = "1";
                 Ui.Click(view, "btnPrint");
                 Assert.Contains(Ui.Toasts(), t => t.StartsWith("COM Error"));
+
+                AppConstants.Interface = "Network";
+                AppConstants.BarcodeNetwokPrinter = "NOQUEUE";
+                foreach (var language in new[] { "CAB", "ZPL" })
+                {
+                    AppConstants.BarcodePrinterType = language;
+                    Ui.CloseToasts();
+                    Ui.Click(view, "btnPrint");
+                    Assert.Equal(new[] { "Printer Error NOQUEUE" }, Ui.Toasts());
+                }
                 Assert.Empty(view.historyList);
                 Ui.CloseToasts();
             });

@@ -161,7 +161,7 @@ namespace ZF_Barcode2020.Printing
                     // The port is created with its default settings, and the interface text is
                     // used as the port name. Any part of the name other than the port itself would
                     // make Open fail, and that failure is reported through the catch branch.
-                    SerialPort port = new SerialPort(AppConstants.Interface);
+                    using SerialPort port = new SerialPort(AppConstants.Interface);
                     if (port.IsOpen == false)
                         port.Open();
                     if (port.IsOpen)
@@ -184,8 +184,9 @@ namespace ZF_Barcode2020.Printing
             }
             else
             {
-                // This branch returns "true" without looking at what SendStringToPrinter reports.
-                RawPrinterHelper.SendStringToPrinter(AppConstants.BarcodeNetwokPrinter, druckstring);
+                // A failed send comes back as text naming the printer, like the port errors above.
+                if (!RawPrinterHelper.SendStringToPrinter(AppConstants.BarcodeNetwokPrinter, druckstring))
+                    return "Printer Error " + AppConstants.BarcodeNetwokPrinter;
                 return "true";
             }
         }

@@ -145,10 +145,9 @@ namespace ZF_Barcode2020.Printing
             {
                 try
                 {
-                    SerialPort MyPort;
                     // The port is opened with SerialPort defaults for baud rate, parity and
                     // handshake, so the printer must be set to match them.
-                    MyPort = new SerialPort(AppConstants.Interface);
+                    using SerialPort MyPort = new SerialPort(AppConstants.Interface);
                     if (!MyPort.IsOpen) MyPort.Open();
                     if (MyPort.IsOpen)
                     {
@@ -156,8 +155,7 @@ namespace ZF_Barcode2020.Printing
                         // ignores text after the end of the format.
                         MyPort.WriteLine(druckstring);
                     }
-                    // Close is skipped if WriteLine throws, leaving the port to be released when
-                    // the object is collected; a following print can then fail with access denied.
+                    // If WriteLine throws, the using declaration still releases the port.
                     MyPort.Close();
                     return "true";
                 }
@@ -168,9 +166,9 @@ namespace ZF_Barcode2020.Printing
             }
             else
             {
-                // The network branch reports "true" regardless of what SendStringToPrinter does,
-                // so a failed spool is not reported to the caller here.
-                RawPrinterHelper.SendStringToPrinter(AppConstants.BarcodeNetwokPrinter, druckstring);
+                // A failed spool comes back as text naming the printer, like the port errors above.
+                if (!RawPrinterHelper.SendStringToPrinter(AppConstants.BarcodeNetwokPrinter, druckstring))
+                    return "Printer Error " + AppConstants.BarcodeNetwokPrinter;
                 return "true";
             }
         }
