@@ -49,6 +49,8 @@ namespace ZF_Barcode2020.Tests
                 Ui.Click(settings, "btnBack");
                 Assert.True(settings.Visible);
                 Assert.Contains(Properties.Resources.ErrorSettings, Ui.Toasts());
+                Ui.Find<ComboBoxEdit>(settings, "cbbPrinterType").SelectedIndex = 1;
+                Assert.Equal(12, Ui.Find<Control>(settings, "panBarcodePrinter").Left);
                 Ui.CloseToasts();
             });
         }

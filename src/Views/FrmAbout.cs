@@ -270,7 +270,7 @@ namespace ZF_Barcode2020.Views
             // labelControl2
             // 
             this.labelControl2.AutoEllipsis = true;
-            this.labelControl2.Location = new Point(7, 115);
+            this.labelControl2.Location = new Point(7, 100);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new Size(123, 13);
             this.labelControl2.TabIndex = 7;

@@ -15,7 +15,7 @@ namespace ZF_Barcode2020.Views
     public partial class FrmSettings : XtraForm
     {
         LabelUiHelper _uihelper = new LabelUiHelper();
-        public MainView _mainView = new MainView();
+        public MainView _mainView;
 
         #region Initializations
 
@@ -123,9 +123,9 @@ namespace ZF_Barcode2020.Views
                                 }
                             }
 
-                            // Index 0 throws when no Windows printer is installed, because the
-                            // list is then empty.
-                            if (cbbWindowsPrinter.SelectedItem == null)
+                            // With no Windows printer installed the list is empty and the printer
+                            // stays unset.
+                            if (cbbWindowsPrinter.SelectedItem == null && cbbWindowsPrinter.Properties.Items.Count > 0)
                                 cbbWindowsPrinter.SelectedIndex = 0;
                         }
                     }
@@ -141,12 +141,12 @@ namespace ZF_Barcode2020.Views
             panWindowsPrinter.Top = 280;
             panBarcodePrinter.Top = 280;
 
-            if (cbbPrinterType.SelectedText == "Windows")
+            if (cbbPrinterType.SelectedItem?.ToString() == "Windows")
             {
                 panWindowsPrinter.Left = 12;
                 panBarcodePrinter.Left = -800;
             }
-            else if (cbbPrinterType.SelectedText == "Barcode")
+            else if (cbbPrinterType.SelectedItem?.ToString() == "Barcode")
             {
                 panWindowsPrinter.Left = -800;
                 panBarcodePrinter.Left = 12;
@@ -192,7 +192,9 @@ namespace ZF_Barcode2020.Views
             initializeLanguage();
 
             // The main window rebinds its texts and reloads label ucLabel32 so it shows the new
-            // language at once, without a restart.
+            // language at once, without a restart. While the constructor fills the lists, no main
+            // window is set yet and nothing is reloaded.
+            if (_mainView == null) return;
             _mainView.SetLanguageBinding();
             _mainView.MVM.Label_Selected = "ucLabel32";
             _mainView.Load_ucLabel32(true);

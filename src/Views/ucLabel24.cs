@@ -70,8 +70,6 @@ namespace ZF_Barcode2020.Views
             txtCHARGENNUMMER.LostFocus += LostFocusEventhandler;
             txtKARTONNUMMER.LostFocus += LostFocusEventhandler;
             txtANZAHL.LostFocus += LostFocusEventhandler;
-
-            txtBEZEICHNUNG.Focus();
         }
 
         protected override void OnLoad(EventArgs e)
@@ -110,6 +108,7 @@ namespace ZF_Barcode2020.Views
                 _lMM.LabelCurrent.ANZAHL = "1";
             }
 
+            txtBEZEICHNUNG.Focus();
             // Called last, so handlers of the Load event see the controls already bound.
             base.OnLoad(e);
         }

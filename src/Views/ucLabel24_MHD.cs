@@ -49,8 +49,6 @@ namespace ZF_Barcode2020.Views
             txtANZAHL.LostFocus += LostFocusEventhandler;
             txtNESTNUMMER.LostFocus += LostFocusEventhandler;
             txtMINDESTHALTBAR.LostFocus += LostFocusEventhandler;
-
-            txtBEZEICHNUNG.Focus();
         }
 
 
@@ -93,6 +91,7 @@ namespace ZF_Barcode2020.Views
                 // model held before.
                 _lMM.LabelCurrent.ANZAHL = "1";
             }
+            txtBEZEICHNUNG.Focus();
             base.OnLoad(e);
         }
 

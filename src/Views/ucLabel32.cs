@@ -47,7 +47,6 @@ namespace ZF_Barcode2020.Views
             txtBEHAELTERSTUECKZAHL.LostFocus += LostFocusEventhandler;
             txtINFORMATION.LostFocus += LostFocusEventhandler;
             txtANZAHL.LostFocus += LostFocusEventhandler;
-            txtBEZEICHNUNG.Focus();
         }
         #endregion
         #region Base-Overrrides
@@ -85,6 +84,7 @@ namespace ZF_Barcode2020.Views
                 // one.
                 _lMM.LabelCurrent.ANZAHL = "1";
             }
+            txtBEZEICHNUNG.Focus();
             base.OnLoad(e); // <=== call base method
         }
 

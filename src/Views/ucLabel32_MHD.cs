@@ -60,9 +60,6 @@ namespace ZF_Barcode2020.Views
             this.txtINFORMATION.LostFocus += this.LostFocusEventhandler;
             this.txtANZAHL.LostFocus += this.LostFocusEventhandler;
             this.txtNESTNUMMER.LostFocus += this.LostFocusEventhandler;
-
-            // Jump to the "Bezeichnung" textbox when this page is loaded.
-            this.txtBEZEICHNUNG.Focus();
         }
 
         /// <summary>
@@ -108,6 +105,8 @@ namespace ZF_Barcode2020.Views
                 // Initialize Page
                 _lMM.LabelCurrent.ANZAHL = "1";
             }
+            // Jump to the "Bezeichnung" textbox when this page is loaded.
+            this.txtBEZEICHNUNG.Focus();
             // The base call comes last so Load subscribers see controls that are already bound.
             base.OnLoad(e);
         }

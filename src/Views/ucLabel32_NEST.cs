@@ -48,9 +48,6 @@ namespace ZF_Barcode2020.Views
             this.txtINFORMATION.LostFocus += LostFocusEventhandler;
             this.txtANZAHL.LostFocus += LostFocusEventhandler;
             this.txtNESTNUMMER.LostFocus += LostFocusEventhandler;
-
-            // The first input field gets focus so entry starts at the description.
-            this.txtBEZEICHNUNG.Focus();
         }
 
         //OnLoad
@@ -89,6 +86,8 @@ namespace ZF_Barcode2020.Views
                 //Set default values in lMM
                 _lMM.LabelCurrent.ANZAHL = "1";
             }  
+            // The first input field gets focus so entry starts at the description.
+            this.txtBEZEICHNUNG.Focus();
             // Called after binding so Load handlers see bound controls.
             base.OnLoad(e);            
         }

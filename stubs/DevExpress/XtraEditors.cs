@@ -305,9 +305,6 @@ namespace DevExpress.XtraEditors
             set => EditValue = Properties.Items.Contains(value) ? value : null;
         }
 
-        /// <summary>The list allows no typing, so the whole shown text is the selection.</summary>
-        public new string SelectedText => Convert.ToString(SelectedItem);
-
         internal void SyncItems()
         {
             syncing = true;
