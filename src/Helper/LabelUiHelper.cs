@@ -17,8 +17,8 @@ namespace ZF_Barcode2020.Helper
 
             
 
-            if (((Control)ctr).Text.Length < requiredLength
-                || ((Control)ctr).Text.Length > maxLength)
+            if (ctr.Text.Length < requiredLength
+                || ctr.Text.Length > maxLength)
             {
                 returnValue = false;
 

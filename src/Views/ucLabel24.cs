@@ -173,10 +173,8 @@ namespace ZF_Barcode2020.Views
             switch (((Control)sender).Name)
             {
                 case "txtBEZEICHNUNG":
-                    TextEdit txtBEZEICHNUNG = sender as TextEdit;
                     break;
                 case "txtHERSTELLER":
-                    TextEdit txtHERSTELLER = sender as TextEdit;
                     break;
                 case "txtBESTELLNUMMER":
                     TextEdit txtBESTELLNUMMER = sender as TextEdit;
@@ -190,7 +188,6 @@ namespace ZF_Barcode2020.Views
                     }
                     break;
                 case "txtZEICHNUNGSNUMMER":
-                    TextEdit txtZEICHNUNGSNUMMER = sender as TextEdit;
                     break;
                 case "txtMATERIALNUMMER":
                     TextEdit txtMATERIALNUMMER = sender as TextEdit;
@@ -240,7 +237,6 @@ namespace ZF_Barcode2020.Views
                     }
                     break;
                 case "txtANZAHL":
-                    TextEdit txtANZAHL = sender as TextEdit;
                     break;
             }
 
@@ -253,7 +249,6 @@ namespace ZF_Barcode2020.Views
         /// </summary>
         public bool HandleLostFocus(DevExpress.XtraEditors.TextEdit ctr, string ctrName, bool checkNumeric, int requiredLen, int maxLength)
         {
-            Form frm = ctr.FindForm();
             string msg = "";
 
             if (!String.IsNullOrEmpty(ctr.Text))
@@ -274,8 +269,8 @@ namespace ZF_Barcode2020.Views
                 }
                 else
                 {
-                    bool err = this._uihelper.CheckTextBoxLenght(ctr, requiredLen, maxLength);
-                    if (err)
+                    bool isOK = this._uihelper.CheckTextBoxLenght(ctr, requiredLen, maxLength);
+                    if (isOK)
                     {
                         if (checkNumeric)
                         {

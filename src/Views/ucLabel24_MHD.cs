@@ -63,7 +63,7 @@ namespace ZF_Barcode2020.Views
 
             // The control must sit on a MainView when it loads. On any other form mf is null and
             // the next line throws.
-            var mf = (this.FindForm()) as MainView;
+            var mf = this.FindForm() as MainView;
             _lMM = mf.GetLabelModelMaster();
 
             if (_lMM != null)
@@ -153,7 +153,7 @@ namespace ZF_Barcode2020.Views
         private void LostFocusEventhandler(object sender, EventArgs e)
         {
             int requiredLen = 0;  //0=no required len
-            bool checkNumeric = false;
+            bool isOK = false;
             DevExpress.XtraEditors.TextEdit txtbox;
 
             // Each requiredLen matches the field's MaxLength in the designer, so padding fills the
@@ -162,31 +162,27 @@ namespace ZF_Barcode2020.Views
             switch (((Control)sender).Name)
             {
                 case nameof(txtBEZEICHNUNG):
-                    txtbox = sender as DevExpress.XtraEditors.TextEdit;
-                    
                     break;
                 case nameof(txtHERSTELLER):
-                    txtbox = sender as DevExpress.XtraEditors.TextEdit;                   
                     break;
                 case nameof(txtBESTELLNUMMER):
                     txtbox = sender as DevExpress.XtraEditors.TextEdit;
                     requiredLen = 10;
                     // Padding runs only when the check returns true. An empty field also returns
                     // true and stays empty.
-                    checkNumeric = HandleLostFocus(txtbox, lblBestellnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
-                    if (checkNumeric)
+                    isOK = HandleLostFocus(txtbox, lblBestellnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
+                    if (isOK)
                     {
                         FillNumber(txtbox, requiredLen);
                     }
                     break;
                 case nameof(txtZEICHNUNGSNUMMER):
-                    txtbox = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 case nameof(txtMATERIALNUMMER):
                     txtbox = sender as DevExpress.XtraEditors.TextEdit;
                     requiredLen = 8;
-                    checkNumeric = HandleLostFocus(txtbox, lblMaterialnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
-                    if (checkNumeric)
+                    isOK = HandleLostFocus(txtbox, lblMaterialnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
+                    if (isOK)
                     {
                         FillNumber(txtbox, requiredLen);
                     }
@@ -194,8 +190,8 @@ namespace ZF_Barcode2020.Views
                 case nameof(txtSTUECK):
                     txtbox = sender as DevExpress.XtraEditors.TextEdit;
                     requiredLen = 6;
-                    checkNumeric = HandleLostFocus(txtbox, lblStueck.Text, true, requiredLen, txtbox.Properties.MaxLength);
-                    if (checkNumeric)
+                    isOK = HandleLostFocus(txtbox, lblStueck.Text, true, requiredLen, txtbox.Properties.MaxLength);
+                    if (isOK)
                     {
                         FillNumber(txtbox, requiredLen);
                     }
@@ -203,8 +199,8 @@ namespace ZF_Barcode2020.Views
                 case nameof(txtCHARGENNUMMER):
                     txtbox = sender as DevExpress.XtraEditors.TextEdit;
                     requiredLen = 10;
-                    checkNumeric = HandleLostFocus(txtbox, lblAuftragsnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
-                    if (checkNumeric)
+                    isOK = HandleLostFocus(txtbox, lblAuftragsnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
+                    if (isOK)
                     {
                         FillNumber(txtbox, requiredLen);
                     }
@@ -212,8 +208,8 @@ namespace ZF_Barcode2020.Views
                 case nameof(txtKARTONNUMMER):
                     txtbox = sender as DevExpress.XtraEditors.TextEdit;
                     requiredLen = 4;
-                    checkNumeric = HandleLostFocus(txtbox, lblKartonnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
-                    if (checkNumeric)
+                    isOK = HandleLostFocus(txtbox, lblKartonnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
+                    if (isOK)
                     {
                         FillNumber(txtbox, requiredLen);
                     }
@@ -221,14 +217,13 @@ namespace ZF_Barcode2020.Views
                 case nameof(txtNESTNUMMER):
                     txtbox = sender as DevExpress.XtraEditors.TextEdit;
                     requiredLen = 6;
-                    checkNumeric = HandleLostFocus(txtbox, lblNestnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
-                    if (checkNumeric)
+                    isOK = HandleLostFocus(txtbox, lblNestnummer.Text, true, requiredLen, txtbox.Properties.MaxLength);
+                    if (isOK)
                     {
                         FillNumber(txtbox, requiredLen);
                     }
                     break;
                 case nameof(txtANZAHL):
-                    txtbox = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 case nameof(txtMINDESTHALTBAR):
                     var dtedt = sender as DevExpress.XtraEditors.DateEdit;
@@ -253,7 +248,6 @@ namespace ZF_Barcode2020.Views
         /// <returns>true = textbox is numeric, false = textbox is not numeric</returns>
         public bool HandleLostFocus(DevExpress.XtraEditors.TextEdit ctr, string ctrName, bool checkNumeric, int requiredLen, int maxLength)
         {
-            var frm = ctr.FindForm();
             string msg = "";
 
             // Empty text returns true without any message, so every field may be left blank.

@@ -155,13 +155,11 @@ namespace ZF_Barcode2020.Views
             {
                 case "txtBEZEICHNUNG":
                     {
-                        TextEdit tb = sender as TextEdit;
                         //LabelModelMAster is updated trough Binding, so nothing to
                         break;
                     }
                 case "txtHERSTELLER":
                     {
-                        TextEdit tb = sender as TextEdit;
                         //LabelModelMAster is updated trough Binding, so nothing to
                         break;
                     }
@@ -257,13 +255,11 @@ namespace ZF_Barcode2020.Views
                     }
                 case "txtINFORMATION":
                     {
-                        TextEdit tb = sender as TextEdit;
                         //LabelModelMAster is updated trough Binding, so nothing to
                         break;
                     }
                 case "txtANZAHL":
                     {
-                        TextEdit tb = sender as TextEdit;
                         //LabelModelMAster is updated trough Binding, so nothing to
                         break;
                     }
@@ -277,8 +273,6 @@ namespace ZF_Barcode2020.Views
         /// </summary>
         public bool HandleLostFocus(TextEdit ctr, string ctrName, bool checkNumeric, int requiredLen, int maxLength)
         {
-            var _parent = ctr.FindForm();
-
             string ErrorText = "";
 
             if (!string.IsNullOrEmpty(ctr.Text))

@@ -148,11 +148,11 @@ namespace ZF_Barcode2020.Views
                 switch (((Control)sender).Name)
                 {
                     case "txtANZAHL":
-                        DevExpress.XtraEditors.TextEdit myBESTELLNUMMERtextbox = sender as DevExpress.XtraEditors.TextEdit;
-                        Form myForm = myBESTELLNUMMERtextbox.FindForm();
+                        DevExpress.XtraEditors.TextEdit myANZAHLtextbox = sender as DevExpress.XtraEditors.TextEdit;
+                        Form myForm = myANZAHLtextbox.FindForm();
                         // btnPrint is searched recursively across the whole host form. If no such
                         // button exists, Enter in the quantity field does nothing.
-                        DevExpress.XtraEditors.SimpleButton btn = ((Control)myForm.Controls.Find("btnPrint", true).FirstOrDefault()) as DevExpress.XtraEditors.SimpleButton;
+                        DevExpress.XtraEditors.SimpleButton btn = myForm.Controls.Find("btnPrint", true).FirstOrDefault() as DevExpress.XtraEditors.SimpleButton;
                         if(btn != null)
                         {
                             btn.Focus();
@@ -173,10 +173,8 @@ namespace ZF_Barcode2020.Views
             switch (((Control)sender).Name)
             {
                 case "txtBEZEICHNUNG":
-                    DevExpress.XtraEditors.TextEdit myBEZEICHNUNGtextbox = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 case "txtHERSTELLER":
-                    DevExpress.XtraEditors.TextEdit myHERSTELLERtextbox = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 case "txtHERSTELLDATUM":
                     DevExpress.XtraEditors.DateEdit myHERSTELLDATUMtextbox = sender as DevExpress.XtraEditors.DateEdit;
@@ -257,7 +255,6 @@ namespace ZF_Barcode2020.Views
                     }
                     break;
                 case "txtINFORMATION":
-                    DevExpress.XtraEditors.TextEdit myINFORMATIONtextbox = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 case "txtNESTNUMMER":
                     DevExpress.XtraEditors.TextEdit myNESTNUMMERtextbox = sender as DevExpress.XtraEditors.TextEdit;
@@ -269,7 +266,6 @@ namespace ZF_Barcode2020.Views
                     }
                     break;
                 case "txtANZAHL":
-                    DevExpress.XtraEditors.TextEdit myANZAHLtextbox = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 default:
                     break;
@@ -283,7 +279,6 @@ namespace ZF_Barcode2020.Views
         /// </summary>
         public bool HandleLostFocus(DevExpress.XtraEditors.TextEdit ctr, string ctrName, bool checkNumeric, int requiredLen, int maxLength)
         {
-            Form myForm = ctr.FindForm();
             string editWarning = "";
             // A non-numeric entry is cleared and reported. The caller then skips padding.
             if (!string.IsNullOrEmpty(ctr.Text))

@@ -116,16 +116,16 @@ namespace ZF_Barcode2020.Views
         //Goto next Control
         private void KeyPressEventHandler(object sender, KeyPressEventArgs e)
         {
-            // Enter (13) is marked handled. Other fields move on through EnterMoveNextControl,
+            // Enter is marked handled. Other fields move on through EnterMoveNextControl,
             // while the label count jumps to the print button instead.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 switch (((Control)sender).Name)
                 {
                     case "txtANZAHL":
                         TextEdit ctr = sender as TextEdit;
-                        Form currentForm = ((Control)ctr).FindForm();
+                        Form currentForm = ctr.FindForm();
                         // The search is recursive over the whole parent form. If no btnPrint is
                         // found, Enter does nothing here.
                         SimpleButton foundCtr = currentForm.Controls.Find("btnPrint", true).FirstOrDefault() as SimpleButton;
@@ -151,10 +151,8 @@ namespace ZF_Barcode2020.Views
             switch (((Control)sender).Name)
             {
                 case "txtBEZEICHNUNG":
-                    TextEdit textBEZEICHNUNG = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 case "txtHERSTELLER":
-                    TextEdit textHERSTELLER = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 case "txtHERSTELLDATUM":
                     DateEdit textHERSTELLDATUM = sender as DevExpress.XtraEditors.DateEdit;
@@ -178,11 +176,11 @@ namespace ZF_Barcode2020.Views
                     if (chkResult)
                     {
                         //Search for alphabets in Material number
-                        (bool matNrErr, int errorPos) Err = Helper.Verify.SearchStringForAlphabets(textMATERIALNUMMER.Text, 4);
-                        chkResult = Err.matNrErr;
+                        (bool matNrOk, int alphaCount) matNrCheck = Helper.Verify.SearchStringForAlphabets(textMATERIALNUMMER.Text, 4);
+                        chkResult = matNrCheck.matNrOk;
                         if (!chkResult)
                         {
-                            Object[] args = { "4", Err.errorPos.ToString() };
+                            Object[] args = { "4", matNrCheck.alphaCount.ToString() };
                             string msg = this.lblMaterialnummer.Text + ": " + string.Format(Resources.MatNrError, args);
                             // Reuses the single notification template defined in the designer,
                             // filled with header and text before showing.
@@ -221,7 +219,6 @@ namespace ZF_Barcode2020.Views
                         FillNumber(textBEHAELTERSTUECKZAHL, reqLen);
                     break;
                 case "txtINFORMATION":
-                    TextEdit textINFORMATION = sender as DevExpress.XtraEditors.TextEdit;
                     break;
                 case "txtNESTNUMMER":
                     TextEdit textNESTNUMMER = sender as DevExpress.XtraEditors.TextEdit;
@@ -231,7 +228,6 @@ namespace ZF_Barcode2020.Views
                         FillNumber(textNESTNUMMER, reqLen);
                     break;
                 case "txtANZAHL":
-                    TextEdit textANZAHL = sender as DevExpress.XtraEditors.TextEdit;
                     break;
             }
         }
@@ -240,7 +236,6 @@ namespace ZF_Barcode2020.Views
         //Handle control LostFocus
         public bool HandleLostFocus(TextEdit ctr, string ctrName, bool checkNumeric, int requiredLen, int maxLength)
         {
-            Form frm = ((Control)ctr).FindForm();
             string msg = "";
             //Check if empty 
             if (!string.IsNullOrEmpty(ctr.Text))
@@ -250,13 +245,13 @@ namespace ZF_Barcode2020.Views
                 {
                     // On a non-numeric value the field is cleared and false is returned, so the
                     // caller skips padding.
-                    if (!_uihelper.IsNumeric(((Control)ctr).Text))
+                    if (!_uihelper.IsNumeric(ctr.Text))
                     {
                         msg = ctrName + ": " + Resources.NumberError;
                         IToastNotificationProperties properties = toastNotificationsManager.Notifications[0];
                         properties = _uihelper.PrepareNotification(properties, Resources.ErrorHeader, msg);
                         toastNotificationsManager.ShowNotification(properties);
-                        ((Control)ctr).Text = "";
+                        ctr.Text = "";
                         return false;
                     }
                 }
@@ -272,13 +267,13 @@ namespace ZF_Barcode2020.Views
                     {
                         if (checkNumeric)
                         {
-                            if (!_uihelper.IsNumeric(((Control)ctr).Text))
+                            if (!_uihelper.IsNumeric(ctr.Text))
                             {
                                 msg = ctrName + ": " + Resources.NumberError;
                                 IToastNotificationProperties properties = toastNotificationsManager.Notifications[0];
                                 properties = _uihelper.PrepareNotification(properties, Resources.ErrorHeader, msg);
                                 toastNotificationsManager.ShowNotification(properties);
-                                ((Control)ctr).Text = "";
+                                ctr.Text = "";
                                 return false;
                             }
                         }
@@ -307,13 +302,13 @@ namespace ZF_Barcode2020.Views
             // becomes "0000000123".
             if (!string.IsNullOrEmpty(ctr.Text))
             {
-                int currLen = ((Control)ctr).Text.Length;
+                int currLen = ctr.Text.Length;
                 int noOfZeros = len - currLen;
                 if (noOfZeros > 0)
                 {
                     for (int j = 1; j <= noOfZeros; j++)
                     {
-                        ((Control)ctr).Text = "0" + ((Control)ctr).Text;
+                        ctr.Text = "0" + ctr.Text;
                     }
                 }
             }
