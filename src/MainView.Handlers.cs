@@ -162,8 +162,8 @@ namespace ZF_Barcode2020
             openfileDialog.Filter = Resources.OpenFileDialogTextFilter;
             if (openfileDialog.ShowDialog() != DialogResult.OK)
                 return;
-            string readLabelName = null;
-            string labelTypeForFormTitle = null;
+            string line = null;
+            string labelType = null;
             if (!string.IsNullOrEmpty(openfileDialog.FileName))
             {
                 try
@@ -174,10 +174,10 @@ namespace ZF_Barcode2020
                     // The first line picks the layout. Both the short form ("32_MHD") and the
                     // control name ("ucLabel32_MHD") are accepted, so files written with either
                     // naming open the same way.
-                    labelTypeForFormTitle = file.ReadLine();
-                    if (!string.IsNullOrEmpty(labelTypeForFormTitle))
+                    labelType = file.ReadLine();
+                    if (!string.IsNullOrEmpty(labelType))
                     {
-                        switch (labelTypeForFormTitle)
+                        switch (labelType)
                         {
                             case "32":
                             case "ucLabel32":
@@ -205,13 +205,13 @@ namespace ZF_Barcode2020
                             // missing from the file keep their cleared values rather than the
                             // values of the previous label.
                             this.LMM.LabelCurrent = DataLayer.ClearLabel(this.LMM.LabelCurrent);
-                            while ((readLabelName = file.ReadLine()) != null)
+                            while ((line = file.ReadLine()) != null)
                             {
                                 // These replacements remove layout suffixes from each key, so
                                 // keys saved under layout-specific names map to the shared field
                                 // names. The order matters: "_L_MHD" must be removed before "_MHD"
                                 // and "_L", or leftover parts would stay in the key.
-                                var keyValuesPair = readLabelName.Split(';');
+                                var keyValuesPair = line.Split(';');
                                 keyValuesPair[0] = keyValuesPair[0].Replace("txt", "").Replace("_L_MHD", "").Replace("_L_NEST", "").Replace("_MHD", "").Replace("_L", "");
                                 keyValuesPair[0] = keyValuesPair[0].Replace("_P_MHD", "").Replace("_P_MHD", "").Replace("_P", "").Replace("_NEST", "");
                                 // Lines whose key is FUELLNULL are skipped. Lines with no ';' are
@@ -246,7 +246,7 @@ namespace ZF_Barcode2020
                         // This switch always uses the normalized control name, such as
                         // "ucLabel32", no matter which spelling the file used. A file read here
                         // and saved again therefore carries the control name.
-                        switch (labelTypeForFormTitle)
+                        switch (labelType)
                         {
                             case "32":
                             case "ucLabel32":
@@ -318,7 +318,7 @@ namespace ZF_Barcode2020
                 }
                 catch (Exception ex)
                 {
-                    string toastNotificationex = ex.Message.ToString();
+                    string toastNotificationex = ex.Message;
                     IToastNotificationProperties toast = this.toastNotificationsManager.Notifications[0];
                     toast = this._uihelper.PrepareNotification(toast, Resources.ErrorHeader, toastNotificationex);
                     this.toastNotificationsManager.ShowNotification(toast);

@@ -686,11 +686,7 @@ public partial class MainView : FluentDesignForm
     /// </summary>
     public string WriteGermanDate(DateTime date)
     {
-        var dateResult = "";
-
-        dateResult = date.Date.ToString("dd.MM.yyyy");
-
-        return dateResult;
+        return date.Date.ToString("dd.MM.yyyy");
     }
 
     #endregion

@@ -57,32 +57,25 @@ namespace ZF_Barcode2020.Helper
         /// </summary>
         public static string Left(string param, int length)
         {
-            string result = param.Substring(0, length);           
-            return result;
+            return param.Substring(0, length);
         }
         /// <summary>
         /// Returns the last len characters and throws when len is longer than param.
         /// </summary>
         public static string Right(string param, int len)
         {
-
-            string result = param.Substring(param.Length - len, len);
-            return result;
+            return param.Substring(param.Length - len, len);
         }
         /// <summary>
         /// startIndex is zero-based, and an out-of-range start or length throws.
         /// </summary>
         public static string Mid(string param, int startIndex, int length)
         {
-
-            string result = param.Substring(startIndex, length);
-            return result;
+            return param.Substring(startIndex, length);
         }
         public static string Mid(string param, int startIndex)
         {
-
-            string result = param.Substring(startIndex);
-            return result;
+            return param.Substring(startIndex);
         }
 
         /// <summary>
@@ -152,14 +145,14 @@ namespace ZF_Barcode2020.Helper
 
             gesamt = (pn1 + pn2 + pn3 + pn4 + pn5 + pn6 + pn7).ToString();
 
-            int s = int.Parse(Right(gesamt, 1)); ;
+            int s = int.Parse(Right(gesamt, 1));
             zielzahl = (10 - s).ToString();
 
             // Keeps one digit so that a sum ending in 0 yields "0" instead of "10". Example:
             // 1234567 sums to 60, and 10 - 0 = 10 gives "0".
             klein = Right(zielzahl, 1);
 
-            zielzahl = Convert.ToString(klein);
+            zielzahl = klein;
 
             return zielzahl;
 
@@ -173,7 +166,7 @@ namespace ZF_Barcode2020.Helper
 
             string x;
             string zielzahl;
-            dynamic abschnitt;
+            string abschnitt;
             gesamt = "0";
             pn1 = 0;
             pn2 = 0;
@@ -286,7 +279,7 @@ namespace ZF_Barcode2020.Helper
             gesamt = (pn1 + pn2 + pn3 + pn4 + pn5 + pn6 + pn7 + pn8 + pn9 + pn10 + pn11 + pn12 + pn13 + pn14 + pn15
                 + pn16 + pn17 + pn18 + pn19 + pn20 + pn21 + pn22).ToString();
 
-            dynamic s = Right(gesamt, 1);
+            string s = Right(gesamt, 1);
 
             absch = 10 - int.Parse(s);
 
@@ -295,7 +288,7 @@ namespace ZF_Barcode2020.Helper
             // The last character turns 10 into "0" when the sum ends in 0.
             abschnitt = Right(absch.ToString(), 1);
 
-            zielzahl = Convert.ToString(abschnitt);
+            zielzahl = abschnitt;
 
             return zielzahl;
 

@@ -135,16 +135,7 @@ namespace ZF_Barcode2020.Printing
         /// </summary>
         public string WriteGermanDate(DateTime date)
         {
-            string T = "";
-            bool bAngaben = true;
-            // The switch has only a default branch, so the flag value has no effect on the result.
-            switch (bAngaben)
-            {
-                default:
-                    T = date.Date.ToString("dd.MM.yyyy");
-                    break;
-            }
-            return T;
+            return date.Date.ToString("dd.MM.yyyy");
         }
 
         /// <summary>

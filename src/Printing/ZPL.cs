@@ -115,8 +115,8 @@ namespace ZF_Barcode2020.Printing
         /// </summary>
         public string getPur(string val, double dF)
         {
-            string sTop = Convert.ToInt32(double.Parse(val, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture.NumberFormat) * dF).ToString();
-            return sTop.Replace(",", ".");
+            string sPur = Convert.ToInt32(double.Parse(val, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture.NumberFormat) * dF).ToString();
+            return sPur.Replace(",", ".");
         }
 
         /// <summary>
@@ -125,11 +125,7 @@ namespace ZF_Barcode2020.Printing
         /// </summary>
         public string WriteGermanDate(DateTime date)
         {
-            string dateString = "";
-
-            dateString = date.Date.ToString("dd.MM.yyyy");
-
-            return dateString;
+            return date.Date.ToString("dd.MM.yyyy");
         }
 
         /// <summary>

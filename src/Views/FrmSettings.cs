@@ -188,7 +188,7 @@ namespace ZF_Barcode2020.Views
 
             // The culture name is stored before the texts are rebuilt. initializeLanguage then
             // reads the resources in the new UI culture that was set above.
-            AppSettingsManager.SetValueString("SelectedLanguage", AppConstants.CultureInfo.ToString());
+            AppSettingsManager.SetValueString("SelectedLanguage", AppConstants.CultureInfo);
             initializeLanguage();
 
             // The main window rebinds its texts and reloads label ucLabel32 so it shows the new
